@@ -7,6 +7,1179 @@ namespace LibDB {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DSRestaurant : global::System.Data.DataSet {
+        
+        private ATTRIBUTIONDataTable tableATTRIBUTION;
+        
+        private FAMILLEDataTable tableFAMILLE;
+        
+        private NOTEDataTable tableNOTE;
+        
+        private PLATDataTable tablePLAT;
+        
+        private REGROUPERDataTable tableREGROUPER;
+        
+        private SERVEURDataTable tableSERVEUR;
+        
+        private TABLE_SERVICEDataTable tableTABLE_SERVICE;
+        
+        private SERVEURPARNOMPRENOMDataTable tableSERVEURPARNOMPRENOM;
+        
+        private TABLESATTRIBUEESDataTable tableTABLESATTRIBUEES;
+        
+        private TABLESNONATTRIBUEESDataTable tableTABLESNONATTRIBUEES;
+        
+        private ATTRIBUTIONTABLESDataTable tableATTRIBUTIONTABLES;
+        
+        private NOTESDATESERVEURDataTable tableNOTESDATESERVEUR;
+        
+        private DetailsNoteDataTable tableDetailsNote;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DSRestaurant() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ATTRIBUTIONDataTable ATTRIBUTION {
+            get {
+                return this.tableATTRIBUTION;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public FAMILLEDataTable FAMILLE {
+            get {
+                return this.tableFAMILLE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public NOTEDataTable NOTE {
+            get {
+                return this.tableNOTE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PLATDataTable PLAT {
+            get {
+                return this.tablePLAT;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public REGROUPERDataTable REGROUPER {
+            get {
+                return this.tableREGROUPER;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SERVEURDataTable SERVEUR {
+            get {
+                return this.tableSERVEUR;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TABLE_SERVICEDataTable TABLE_SERVICE {
+            get {
+                return this.tableTABLE_SERVICE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SERVEURPARNOMPRENOMDataTable SERVEURPARNOMPRENOM {
+            get {
+                return this.tableSERVEURPARNOMPRENOM;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TABLESATTRIBUEESDataTable TABLESATTRIBUEES {
+            get {
+                return this.tableTABLESATTRIBUEES;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TABLESNONATTRIBUEESDataTable TABLESNONATTRIBUEES {
+            get {
+                return this.tableTABLESNONATTRIBUEES;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ATTRIBUTIONTABLESDataTable ATTRIBUTIONTABLES {
+            get {
+                return this.tableATTRIBUTIONTABLES;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public NOTESDATESERVEURDataTable NOTESDATESERVEUR {
+            get {
+                return this.tableNOTESDATESERVEUR;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DetailsNoteDataTable DetailsNote {
+            get {
+                return this.tableDetailsNote;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DSRestaurant";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DSRestaurant.xsd";
+            this.EnforceConstraints = true;
+            this.tableATTRIBUTION = new ATTRIBUTIONDataTable();
+            base.Tables.Add(this.tableATTRIBUTION);
+            this.tableFAMILLE = new FAMILLEDataTable();
+            base.Tables.Add(this.tableFAMILLE);
+            this.tableNOTE = new NOTEDataTable();
+            base.Tables.Add(this.tableNOTE);
+            this.tablePLAT = new PLATDataTable();
+            base.Tables.Add(this.tablePLAT);
+            this.tableREGROUPER = new REGROUPERDataTable();
+            base.Tables.Add(this.tableREGROUPER);
+            this.tableSERVEUR = new SERVEURDataTable();
+            base.Tables.Add(this.tableSERVEUR);
+            this.tableTABLE_SERVICE = new TABLE_SERVICEDataTable();
+            base.Tables.Add(this.tableTABLE_SERVICE);
+            this.tableSERVEURPARNOMPRENOM = new SERVEURPARNOMPRENOMDataTable();
+            base.Tables.Add(this.tableSERVEURPARNOMPRENOM);
+            this.tableTABLESATTRIBUEES = new TABLESATTRIBUEESDataTable();
+            base.Tables.Add(this.tableTABLESATTRIBUEES);
+            this.tableTABLESNONATTRIBUEES = new TABLESNONATTRIBUEESDataTable();
+            base.Tables.Add(this.tableTABLESNONATTRIBUEES);
+            this.tableATTRIBUTIONTABLES = new ATTRIBUTIONTABLESDataTable();
+            base.Tables.Add(this.tableATTRIBUTIONTABLES);
+            this.tableNOTESDATESERVEUR = new NOTESDATESERVEURDataTable();
+            base.Tables.Add(this.tableNOTESDATESERVEUR);
+            this.tableDetailsNote = new DetailsNoteDataTable();
+            base.Tables.Add(this.tableDetailsNote);
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void DetailsNoteRowChangeEventHandler(object sender, DetailsNoteRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ATTRIBUTIONDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidTableService;
+            
+            private global::System.Data.DataColumn columndateJour;
+            
+            private global::System.Data.DataColumn columnidServeur;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ATTRIBUTIONDataTable() {
+                this.TableName = "ATTRIBUTION";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idTableServiceColumn {
+                get {
+                    return this.columnidTableService;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dateJourColumn {
+                get {
+                    return this.columndateJour;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idServeurColumn {
+                get {
+                    return this.columnidServeur;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnidTableService = base.Columns["idTableService"];
+                this.columndateJour = base.Columns["dateJour"];
+                this.columnidServeur = base.Columns["idServeur"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnidTableService = new global::System.Data.DataColumn("idTableService", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidTableService);
+                this.columndateJour = new global::System.Data.DataColumn("dateJour", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndateJour);
+                this.columnidServeur = new global::System.Data.DataColumn("idServeur", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidServeur);
+                this.columnidTableService.AllowDBNull = false;
+                this.columndateJour.AllowDBNull = false;
+                this.columnidServeur.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ATTRIBUTIONRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ATTRIBUTIONRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FAMILLEDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnlibelle;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FAMILLEDataTable() {
+                this.TableName = "FAMILLE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn libelleColumn {
+                get {
+                    return this.columnlibelle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnlibelle = base.Columns["libelle"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnlibelle = new global::System.Data.DataColumn("libelle", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlibelle);
+                this.columnid.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FAMILLERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FAMILLERow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class NOTEDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columndateJour;
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnidTableService;
+            
+            private global::System.Data.DataColumn columnidServeur;
+            
+            private global::System.Data.DataColumn columnnbCouverts;
+            
+            private global::System.Data.DataColumn columnfacturee;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NOTEDataTable() {
+                this.TableName = "NOTE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dateJourColumn {
+                get {
+                    return this.columndateJour;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idTableServiceColumn {
+                get {
+                    return this.columnidTableService;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idServeurColumn {
+                get {
+                    return this.columnidServeur;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nbCouvertsColumn {
+                get {
+                    return this.columnnbCouverts;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn factureeColumn {
+                get {
+                    return this.columnfacturee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columndateJour = base.Columns["dateJour"];
+                this.columnid = base.Columns["id"];
+                this.columnidTableService = base.Columns["idTableService"];
+                this.columnidServeur = base.Columns["idServeur"];
+                this.columnnbCouverts = base.Columns["nbCouverts"];
+                this.columnfacturee = base.Columns["facturee"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columndateJour = new global::System.Data.DataColumn("dateJour", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndateJour);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnidTableService = new global::System.Data.DataColumn("idTableService", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidTableService);
+                this.columnidServeur = new global::System.Data.DataColumn("idServeur", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidServeur);
+                this.columnnbCouverts = new global::System.Data.DataColumn("nbCouverts", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnbCouverts);
+                this.columnfacturee = new global::System.Data.DataColumn("facturee", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfacturee);
+                this.columndateJour.AllowDBNull = false;
+                this.columnid.AllowDBNull = false;
+                this.columnidTableService.AllowDBNull = false;
+                this.columnidServeur.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NOTERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(NOTERow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PLATDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columndesignation;
+            
+            private global::System.Data.DataColumn columnprix;
+            
+            private global::System.Data.DataColumn columnidFamille;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PLATDataTable() {
+                this.TableName = "PLAT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn designationColumn {
+                get {
+                    return this.columndesignation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prixColumn {
+                get {
+                    return this.columnprix;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idFamilleColumn {
+                get {
+                    return this.columnidFamille;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columndesignation = base.Columns["designation"];
+                this.columnprix = base.Columns["prix"];
+                this.columnidFamille = base.Columns["idFamille"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columndesignation = new global::System.Data.DataColumn("designation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndesignation);
+                this.columnprix = new global::System.Data.DataColumn("prix", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprix);
+                this.columnidFamille = new global::System.Data.DataColumn("idFamille", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidFamille);
+                this.columnid.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PLATRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PLATRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class REGROUPERDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidPlat;
+            
+            private global::System.Data.DataColumn columnidServeur;
+            
+            private global::System.Data.DataColumn columndateJour;
+            
+            private global::System.Data.DataColumn columnidNote;
+            
+            private global::System.Data.DataColumn columnquantite;
+            
+            private global::System.Data.DataColumn columnprepare;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public REGROUPERDataTable() {
+                this.TableName = "REGROUPER";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idPlatColumn {
+                get {
+                    return this.columnidPlat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idServeurColumn {
+                get {
+                    return this.columnidServeur;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dateJourColumn {
+                get {
+                    return this.columndateJour;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idNoteColumn {
+                get {
+                    return this.columnidNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn quantiteColumn {
+                get {
+                    return this.columnquantite;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prepareColumn {
+                get {
+                    return this.columnprepare;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnidPlat = base.Columns["idPlat"];
+                this.columnidServeur = base.Columns["idServeur"];
+                this.columndateJour = base.Columns["dateJour"];
+                this.columnidNote = base.Columns["idNote"];
+                this.columnquantite = base.Columns["quantite"];
+                this.columnprepare = base.Columns["prepare"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnidPlat = new global::System.Data.DataColumn("idPlat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidPlat);
+                this.columnidServeur = new global::System.Data.DataColumn("idServeur", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidServeur);
+                this.columndateJour = new global::System.Data.DataColumn("dateJour", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndateJour);
+                this.columnidNote = new global::System.Data.DataColumn("idNote", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidNote);
+                this.columnquantite = new global::System.Data.DataColumn("quantite", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnquantite);
+                this.columnprepare = new global::System.Data.DataColumn("prepare", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprepare);
+                this.columnidPlat.AllowDBNull = false;
+                this.columnidServeur.AllowDBNull = false;
+                this.columndateJour.AllowDBNull = false;
+                this.columnidNote.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new REGROUPERRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(REGROUPERRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SERVEURDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnnom;
+            
+            private global::System.Data.DataColumn columnprenom;
+            
+            private global::System.Data.DataColumn columndtEmbauche;
+            
+            private global::System.Data.DataColumn columncodeConnexion;
+            
+            private global::System.Data.DataColumn columnmotDePasse;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SERVEURDataTable() {
+                this.TableName = "SERVEUR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nomColumn {
+                get {
+                    return this.columnnom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prenomColumn {
+                get {
+                    return this.columnprenom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dtEmbaucheColumn {
+                get {
+                    return this.columndtEmbauche;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn codeConnexionColumn {
+                get {
+                    return this.columncodeConnexion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn motDePasseColumn {
+                get {
+                    return this.columnmotDePasse;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnnom = base.Columns["nom"];
+                this.columnprenom = base.Columns["prenom"];
+                this.columndtEmbauche = base.Columns["dtEmbauche"];
+                this.columncodeConnexion = base.Columns["codeConnexion"];
+                this.columnmotDePasse = base.Columns["motDePasse"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnnom = new global::System.Data.DataColumn("nom", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnom);
+                this.columnprenom = new global::System.Data.DataColumn("prenom", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprenom);
+                this.columndtEmbauche = new global::System.Data.DataColumn("dtEmbauche", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndtEmbauche);
+                this.columncodeConnexion = new global::System.Data.DataColumn("codeConnexion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncodeConnexion);
+                this.columnmotDePasse = new global::System.Data.DataColumn("motDePasse", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmotDePasse);
+                this.columnid.AllowDBNull = false;
+                this.columncodeConnexion.AllowDBNull = false;
+                this.columnmotDePasse.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SERVEURRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SERVEURRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TABLE_SERVICEDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnnbPlaces;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TABLE_SERVICEDataTable() {
+                this.TableName = "TABLE_SERVICE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nbPlacesColumn {
+                get {
+                    return this.columnnbPlaces;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnnbPlaces = base.Columns["nbPlaces"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnnbPlaces = new global::System.Data.DataColumn("nbPlaces", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnbPlaces);
+                this.columnid.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TABLE_SERVICERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TABLE_SERVICERow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SERVEURPARNOMPRENOMDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnnomprenom;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SERVEURPARNOMPRENOMDataTable() {
+                this.TableName = "SERVEURPARNOMPRENOM";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nomprenomColumn {
+                get {
+                    return this.columnnomprenom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnnomprenom = base.Columns["nomprenom"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnnomprenom = new global::System.Data.DataColumn("nomprenom", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnomprenom);
+                this.columnid.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SERVEURPARNOMPRENOMRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SERVEURPARNOMPRENOMRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TABLESATTRIBUEESDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnidTableService;
+            
+            private global::System.Data.DataColumn columnnbPlaces;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TABLESATTRIBUEESDataTable() {
+                this.TableName = "TABLESATTRIBUEES";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idTableServiceColumn {
+                get {
+                    return this.columnidTableService;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nbPlacesColumn {
+                get {
+                    return this.columnnbPlaces;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnidTableService = base.Columns["idTableService"];
+                this.columnnbPlaces = base.Columns["nbPlaces"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnidTableService = new global::System.Data.DataColumn("idTableService", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidTableService);
+                this.columnnbPlaces = new global::System.Data.DataColumn("nbPlaces", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnbPlaces);
+                this.columnidTableService.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TABLESATTRIBUEESRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TABLESATTRIBUEESRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TABLESNONATTRIBUEESDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnnbPlaces;
+            
+            private global::System.Data.DataColumn columnattribuee;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TABLESNONATTRIBUEESDataTable() {
+                this.TableName = "TABLESNONATTRIBUEES";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nbPlacesColumn {
+                get {
+                    return this.columnnbPlaces;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn attribueeColumn {
+                get {
+                    return this.columnattribuee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnnbPlaces = base.Columns["nbPlaces"];
+                this.columnattribuee = base.Columns["attribuee"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnnbPlaces = new global::System.Data.DataColumn("nbPlaces", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnbPlaces);
+                this.columnattribuee = new global::System.Data.DataColumn("attribuee", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnattribuee);
+                this.columnid.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TABLESNONATTRIBUEESRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TABLESNONATTRIBUEESRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ATTRIBUTIONTABLESDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnnbPlaces;
+            
+            private global::System.Data.DataColumn columnattribuee;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ATTRIBUTIONTABLESDataTable() {
+                this.TableName = "ATTRIBUTIONTABLES";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nbPlacesColumn {
+                get {
+                    return this.columnnbPlaces;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn attribueeColumn {
+                get {
+                    return this.columnattribuee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnnbPlaces = base.Columns["nbPlaces"];
+                this.columnattribuee = base.Columns["attribuee"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnnbPlaces = new global::System.Data.DataColumn("nbPlaces", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnbPlaces);
+                this.columnattribuee = new global::System.Data.DataColumn("attribuee", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnattribuee);
+                this.columnid.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ATTRIBUTIONTABLESRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ATTRIBUTIONTABLESRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class NOTESDATESERVEURDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columndateJour;
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnidTableService;
+            
+            private global::System.Data.DataColumn columnidServeur;
+            
+            private global::System.Data.DataColumn columnnbCouverts;
+            
+            private global::System.Data.DataColumn columnfacturee;
+            
+            private global::System.Data.DataColumn columnmontant;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NOTESDATESERVEURDataTable() {
+                this.TableName = "NOTESDATESERVEUR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dateJourColumn {
+                get {
+                    return this.columndateJour;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idTableServiceColumn {
+                get {
+                    return this.columnidTableService;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn idServeurColumn {
+                get {
+                    return this.columnidServeur;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nbCouvertsColumn {
+                get {
+                    return this.columnnbCouverts;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn factureeColumn {
+                get {
+                    return this.columnfacturee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn montantColumn {
+                get {
+                    return this.columnmontant;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columndateJour = base.Columns["dateJour"];
+                this.columnid = base.Columns["id"];
+                this.columnidTableService = base.Columns["idTableService"];
+                this.columnidServeur = base.Columns["idServeur"];
+                this.columnnbCouverts = base.Columns["nbCouverts"];
+                this.columnfacturee = base.Columns["facturee"];
+                this.columnmontant = base.Columns["montant"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columndateJour = new global::System.Data.DataColumn("dateJour", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndateJour);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnidTableService = new global::System.Data.DataColumn("idTableService", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidTableService);
+                this.columnidServeur = new global::System.Data.DataColumn("idServeur", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnidServeur);
+                this.columnnbCouverts = new global::System.Data.DataColumn("nbCouverts", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnbCouverts);
+                this.columnfacturee = new global::System.Data.DataColumn("facturee", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfacturee);
+                this.columnmontant = new global::System.Data.DataColumn("montant", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmontant);
+                this.columndateJour.AllowDBNull = false;
+                this.columnid.AllowDBNull = false;
+                this.columnidTableService.AllowDBNull = false;
+                this.columnidServeur.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NOTESDATESERVEURRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(NOTESDATESERVEURRow);
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
