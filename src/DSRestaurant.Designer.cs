@@ -159,6 +159,43 @@ namespace LibDB {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DSRestaurant cln = ((DSRestaurant)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableATTRIBUTION = ((ATTRIBUTIONDataTable)(base.Tables["ATTRIBUTION"]));
+            this.tableATTRIBUTION.InitVars();
+            this.tableFAMILLE = ((FAMILLEDataTable)(base.Tables["FAMILLE"]));
+            this.tableFAMILLE.InitVars();
+            this.tableNOTE = ((NOTEDataTable)(base.Tables["NOTE"]));
+            this.tableNOTE.InitVars();
+            this.tablePLAT = ((PLATDataTable)(base.Tables["PLAT"]));
+            this.tablePLAT.InitVars();
+            this.tableREGROUPER = ((REGROUPERDataTable)(base.Tables["REGROUPER"]));
+            this.tableREGROUPER.InitVars();
+            this.tableSERVEUR = ((SERVEURDataTable)(base.Tables["SERVEUR"]));
+            this.tableSERVEUR.InitVars();
+            this.tableTABLE_SERVICE = ((TABLE_SERVICEDataTable)(base.Tables["TABLE_SERVICE"]));
+            this.tableTABLE_SERVICE.InitVars();
+            this.tableSERVEURPARNOMPRENOM = ((SERVEURPARNOMPRENOMDataTable)(base.Tables["SERVEURPARNOMPRENOM"]));
+            this.tableSERVEURPARNOMPRENOM.InitVars();
+            this.tableTABLESATTRIBUEES = ((TABLESATTRIBUEESDataTable)(base.Tables["TABLESATTRIBUEES"]));
+            this.tableTABLESATTRIBUEES.InitVars();
+            this.tableTABLESNONATTRIBUEES = ((TABLESNONATTRIBUEESDataTable)(base.Tables["TABLESNONATTRIBUEES"]));
+            this.tableTABLESNONATTRIBUEES.InitVars();
+            this.tableATTRIBUTIONTABLES = ((ATTRIBUTIONTABLESDataTable)(base.Tables["ATTRIBUTIONTABLES"]));
+            this.tableATTRIBUTIONTABLES.InitVars();
+            this.tableNOTESDATESERVEUR = ((NOTESDATESERVEURDataTable)(base.Tables["NOTESDATESERVEUR"]));
+            this.tableNOTESDATESERVEUR.InitVars();
+            this.tableDetailsNote = ((DetailsNoteDataTable)(base.Tables["DetailsNote"]));
+            this.tableDetailsNote.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "DSRestaurant";
             this.Prefix = "";
@@ -190,6 +227,53 @@ namespace LibDB {
             base.Tables.Add(this.tableNOTESDATESERVEUR);
             this.tableDetailsNote = new DetailsNoteDataTable();
             base.Tables.Add(this.tableDetailsNote);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ATTRIBUER_SERVEUR", new global::System.Data.DataColumn[] {
+                                this.tableSERVEUR.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableATTRIBUTION.idServeurColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ATTRIBUER_TABLES1", new global::System.Data.DataColumn[] {
+                                this.tableTABLESNONATTRIBUEES.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableATTRIBUTION.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FAMILLE_PLAT", new global::System.Data.DataColumn[] {
+                                this.tableFAMILLE.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tablePLAT.idFamilleColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTE_SERVEUR", new global::System.Data.DataColumn[] {
+                                this.tableSERVEUR.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableNOTE.idServeurColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTE_TABLES", new global::System.Data.DataColumn[] {
+                                this.tableTABLESNONATTRIBUEES.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableNOTE.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_REGROUPER_NOTE", new global::System.Data.DataColumn[] {
+                                this.tableNOTE.idServeurColumn,
+                                this.tableNOTE.dateJourColumn,
+                                this.tableNOTE.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableREGROUPER.idServeurColumn,
+                                this.tableREGROUPER.dateJourColumn,
+                                this.tableREGROUPER.idNoteColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ATTRIBUER_TABLES", new global::System.Data.DataColumn[] {
+                                this.tableTABLE_SERVICE.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableTABLESATTRIBUEES.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTE_TABLES1", new global::System.Data.DataColumn[] {
+                                this.tableTABLE_SERVICE.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableNOTESDATESERVEUR.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTE_SERVEUR1", new global::System.Data.DataColumn[] {
+                                this.tableSERVEURPARNOMPRENOM.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableNOTESDATESERVEUR.idServeurColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_ATTRIBUER_TABLES2", new global::System.Data.DataColumn[] {
+                                this.tableTABLESNONATTRIBUEES.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableTABLESATTRIBUEES.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTE_TABLES2", new global::System.Data.DataColumn[] {
+                                this.tableTABLESNONATTRIBUEES.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableNOTESDATESERVEUR.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTE_TABLES3", new global::System.Data.DataColumn[] {
+                                this.tableATTRIBUTIONTABLES.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableNOTESDATESERVEUR.idTableServiceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_NOTESDATESERVEUR_DataTable1", new global::System.Data.DataColumn[] {
+                                this.tableNOTESDATESERVEUR.idServeurColumn,
+                                this.tableNOTESDATESERVEUR.dateJourColumn,
+                                this.tableNOTESDATESERVEUR.idColumn}, new global::System.Data.DataColumn[] {
+                                this.tableDetailsNote.idServeurColumn,
+                                this.tableDetailsNote.dateJourColumn,
+                                this.tableDetailsNote.idNoteColumn}, false));
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
