@@ -166,6 +166,14 @@ namespace LibDB {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableATTRIBUTION = ((ATTRIBUTIONDataTable)(base.Tables["ATTRIBUTION"]));
             this.tableATTRIBUTION.InitVars();
@@ -274,6 +282,20 @@ namespace LibDB {
                                 this.tableDetailsNote.idServeurColumn,
                                 this.tableDetailsNote.dateJourColumn,
                                 this.tableDetailsNote.idNoteColumn}, false));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DSRestaurant ds = new DSRestaurant();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            // DetailsNoteDataTable's provider adds the DataSet's schema to xs unless xs holds it already.
+            DetailsNoteDataTable.GetTypedTableSchema(xs);
+            return type;
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
