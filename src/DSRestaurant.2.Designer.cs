@@ -856,6 +856,151 @@ namespace LibDB {
                     this[this.tableDetailsNote.quantiteColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool prepare {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDetailsNote.prepareColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne \'prepare\' dans la table \'DetailsNote\' est DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailsNote.prepareColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string designation {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailsNote.designationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne \'designation\' dans la table \'DetailsNote\' est DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailsNote.designationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal prix {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDetailsNote.prixColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne \'prix\' dans la table \'DetailsNote\' est DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailsNote.prixColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string libelle {
+                get {
+                    try {
+                        return ((string)(this[this.tableDetailsNote.libelleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne \'libelle\' dans la table \'DetailsNote\' est DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailsNote.libelleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal montant {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDetailsNote.montantColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("La valeur pour la colonne \'montant\' dans la table \'DetailsNote\' est DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDetailsNote.montantColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NOTESDATESERVEURRow NOTESDATESERVEURRow {
+                get {
+                    return ((NOTESDATESERVEURRow)(this.GetParentRow(this.Table.ParentRelations["FK_NOTESDATESERVEUR_DataTable1"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_NOTESDATESERVEUR_DataTable1"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsquantiteNull() {
+                return this.IsNull(this.tableDetailsNote.quantiteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetquantiteNull() {
+                this[this.tableDetailsNote.quantiteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsprepareNull() {
+                return this.IsNull(this.tableDetailsNote.prepareColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetprepareNull() {
+                this[this.tableDetailsNote.prepareColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdesignationNull() {
+                return this.IsNull(this.tableDetailsNote.designationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdesignationNull() {
+                this[this.tableDetailsNote.designationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsprixNull() {
+                return this.IsNull(this.tableDetailsNote.prixColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetprixNull() {
+                this[this.tableDetailsNote.prixColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IslibelleNull() {
+                return this.IsNull(this.tableDetailsNote.libelleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetlibelleNull() {
+                this[this.tableDetailsNote.libelleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmontantNull() {
+                return this.IsNull(this.tableDetailsNote.montantColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmontantNull() {
+                this[this.tableDetailsNote.montantColumn] = global::System.Convert.DBNull;
+            }
         }
         
         /// <summary>

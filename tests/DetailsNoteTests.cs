@@ -38,4 +38,18 @@ public class DetailsNoteTests
         row.Delete();
         Assert.Equal(new[] { "Changing Add 5", "Changed Add 5", "Deleting Delete 5", "Deleted Delete" }, seen);
     }
+
+    [Fact]
+    public void LineReadsItsDishColumnsAndItsNote()
+    {
+        var ds = new DSRestaurant();
+        var note = (DSRestaurant.NOTESDATESERVEURRow)ds.NOTESDATESERVEUR.Rows.Add(Jour, 1, (short)4, Serveur, (short)2, false, 9m);
+        var row = ds.DetailsNote.AddDetailsNoteRow(Plat, Serveur, Jour, 1, 2, true, "Soupe", 4.5m, "Entrées", 9m);
+        Assert.Equal((true, "Soupe", 4.5m, "Entrées", 9m), (row.prepare, row.designation, row.prix, row.libelle, row.montant));
+        Assert.Same(note, row.NOTESDATESERVEURRow);
+        Assert.Contains(row, note.GetDetailsNoteRows());
+        var sansNom = ds.DetailsNote.AddDetailsNoteRow(Guid.NewGuid(), Serveur, Jour, 1, 1, false, null, 1m, "Entrées", 1m);
+        Assert.True(sansNom.IsdesignationNull());
+        Assert.Throws<StrongTypingException>(() => sansNom.designation);
+    }
 }

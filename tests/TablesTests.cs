@@ -30,7 +30,6 @@ public class TablesTests
             foreach (DataColumn column in table.Columns)
             {
                 var property = row.GetType().GetProperty(column.ColumnName);
-                if (property == null) continue;
                 var value = Sample(column.DataType);
                 property.SetValue(row, value);
                 Assert.Equal(value, property.GetValue(row));
