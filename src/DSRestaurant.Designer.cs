@@ -1314,14 +1314,6 @@ namespace LibDB {
             
             private global::System.Data.DataColumn columnmontant;
             
-            private DetailsNoteRowChangeEventHandler detailsNoteRowChangingHandler;
-            
-            private DetailsNoteRowChangeEventHandler detailsNoteRowChangedHandler;
-            
-            private DetailsNoteRowChangeEventHandler detailsNoteRowDeletingHandler;
-            
-            private DetailsNoteRowChangeEventHandler detailsNoteRowDeletedHandler;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DetailsNoteDataTable() {
                 this.TableName = "DetailsNote";
@@ -1437,49 +1429,13 @@ namespace LibDB {
                 }
             }
 
-            public event DetailsNoteRowChangeEventHandler DetailsNoteRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    detailsNoteRowChangingHandler += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    detailsNoteRowChangingHandler -= value;
-                }
-            }
+            public event DetailsNoteRowChangeEventHandler DetailsNoteRowChanging;
             
-            public event DetailsNoteRowChangeEventHandler DetailsNoteRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    detailsNoteRowChangedHandler += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    detailsNoteRowChangedHandler -= value;
-                }
-            }
+            public event DetailsNoteRowChangeEventHandler DetailsNoteRowChanged;
             
-            public event DetailsNoteRowChangeEventHandler DetailsNoteRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    detailsNoteRowDeletingHandler += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    detailsNoteRowDeletingHandler -= value;
-                }
-            }
+            public event DetailsNoteRowChangeEventHandler DetailsNoteRowDeleting;
             
-            public event DetailsNoteRowChangeEventHandler DetailsNoteRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    detailsNoteRowDeletedHandler += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    detailsNoteRowDeletedHandler -= value;
-                }
-            }
+            public event DetailsNoteRowChangeEventHandler DetailsNoteRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDetailsNoteRow(DetailsNoteRow row) {
@@ -1599,32 +1555,32 @@ namespace LibDB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.detailsNoteRowChangedHandler != null)) {
-                    this.detailsNoteRowChangedHandler(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
+                if ((this.DetailsNoteRowChanged != null)) {
+                    this.DetailsNoteRowChanged(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.detailsNoteRowChangingHandler != null)) {
-                    this.detailsNoteRowChangingHandler(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
+                if ((this.DetailsNoteRowChanging != null)) {
+                    this.DetailsNoteRowChanging(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.detailsNoteRowDeletedHandler != null)) {
-                    this.detailsNoteRowDeletedHandler(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
+                if ((this.DetailsNoteRowDeleted != null)) {
+                    this.DetailsNoteRowDeleted(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.detailsNoteRowDeletingHandler != null)) {
-                    this.detailsNoteRowDeletingHandler(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
+                if ((this.DetailsNoteRowDeleting != null)) {
+                    this.DetailsNoteRowDeleting(this, new DetailsNoteRowChangeEvent(((DetailsNoteRow)(e.Row)), e.Action));
                 }
             }
             
